@@ -1,0 +1,17 @@
+using System;
+using System.Windows;
+using Microsoft.Phone.Controls;
+
+namespace Invisible_Camera
+{
+    public class App : Application
+    {
+        public PhoneApplicationFrame RootFrame { get; private set; }
+
+        public App()
+        {
+            RootFrame = new PhoneApplicationFrame();
+            RootFrame.Navigate(new Uri("/aboutPlus.xaml", UriKind.Relative));
+        }
+    }
+}
