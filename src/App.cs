@@ -6,7 +6,7 @@ namespace Invisible_Camera
 {
     public class App : Application
     {
-        public PhoneApplicationFrame RootFrame { get; private set; }
+        public PhoneApplicationFrame RootFrame { get; }
 
         public App()
         {

@@ -16,9 +16,10 @@ namespace Invisible_Camera
 
         private void appbar_button1_Click(object sender, EventArgs e)
         {
-            // GoBack throws when there is no previous page, so this page must be reached by
-            // navigating from another page.
-            NavigationService.GoBack();
+            if (NavigationService.CanGoBack)
+            {
+                NavigationService.GoBack();
+            }
         }
 
         private void feedback_Click(object sender, RoutedEventArgs e)
